@@ -12,7 +12,6 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace WelraVan.Stubs {
     public class ComServer<TSource> : IConnectionPointContainer where TSource : class {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         readonly Point point = new Point();
         readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
 
@@ -40,7 +39,7 @@ namespace WelraVan.Stubs {
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) {
-            if (riid != typeof(TSource).GUID) throw new COMException("CONNECT_E_NOCONNECTION", CONNECT_E_NOCONNECTION);
+            if (riid != typeof(TSource).GUID) throw new COMException("CONNECT_E_NOCONNECTION", Point.CONNECT_E_NOCONNECTION);
             // The provider releases the point with Marshal.ReleaseComObject, so it is handed out as a COM object.
             ppCP = (IConnectionPoint)Marshal.GetTypedObjectForIUnknown(Marshal.GetIUnknownForObject(point), typeof(PointObject));
         }
@@ -53,6 +52,7 @@ namespace WelraVan.Stubs {
 
     [ComVisible(true)]
     public class Point : IConnectionPoint {
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         internal readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
         int lastCookie;
 
@@ -62,7 +62,7 @@ namespace WelraVan.Stubs {
         }
 
         public void Unadvise(int dwCookie) {
-            if (!Sinks.Remove(dwCookie)) throw new COMException("CONNECT_E_NOCONNECTION", unchecked((int)0x80040200));
+            if (!Sinks.Remove(dwCookie)) throw new COMException("CONNECT_E_NOCONNECTION", CONNECT_E_NOCONNECTION);
         }
 
         public void GetConnectionInterface(out Guid pIID) => throw new NotImplementedException();
